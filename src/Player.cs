@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class Player : MonoBehaviour
+{ //Parent of the Ham, whose hit ends the game
+
+	public static event Action<bool> GameEnd;
+
+	public void ChildCollision(Collision2D col)
+	{
+		GameEnd?.Invoke(true);
+	}
+}
