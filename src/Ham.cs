@@ -64,7 +64,7 @@ public class Ham : MonoBehaviour
 
 			hamAnimControl.SetFloat("VSpeed", playerVSpeed);
 		}
-		else if (!isGrounded && rigidbody2D.velocity == Vector2.zero) 
+		else if (!isGrounded && rigidbody2D.IsSleeping()) 
 		{ //When the ham has hit the ground and is no longer moving, stop spinning.
 			hamAnimControl.SetBool ("Grounded", true);
 			isGrounded = true;

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 public class Player : MonoBehaviour
-{ //Parent of the Ham, whose hit ends the game
+{ //Parent of the Ham
 
 	public static event Action<bool> GameEnd;
 

@@ -28,8 +28,8 @@ public class Component
 public class MonoBehaviour : Component { }
 public class Transform : Component { public Transform parent; }
 public class Collision2D { }
-public class Rigidbody2D : Component { public bool isKinematic, fixedAngle; public Vector2 velocity; }
-public record struct Vector2(float x, float y) { public static Vector2 zero => new(0, 0); }
+public class Rigidbody2D : Component { public bool isKinematic, fixedAngle, sleeping; public Vector2 velocity; public bool IsSleeping() => sleeping; }
+public record struct Vector2(float x, float y);
 
 public class Animator : Component
 {
